@@ -36,9 +36,11 @@ public class sheastAnimationTriggerScript : MonoBehaviour
 
     public virtual void OnTriggerExit(Collider other)
     {
-        // Runs for any collider leaving, not only the player, so a playing loop ends after its
-        // current cycle rather than stopping at once.
-        target.animation.wrapMode = WrapMode.Once;
+        // Once lets a playing loop end after its current cycle rather than stopping at once.
+        if ((other.tag == "Player"))
+        {
+            target.animation.wrapMode = WrapMode.Once;
+        }
     }
 
     public virtual void Main()
