@@ -17,13 +17,13 @@ public class sheastAnimationTriggerScript : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider other)
     {
-        Debug.Log((object)("tager " + other.tag));
+        Debug.Log("tager " + other.tag);
         if ((other.tag == "Player"))
         {
             if (!target.animation.isPlaying)
             {
                 target.animation.Play();
-                Debug.Log((object)"start!");
+                Debug.Log("start!");
             }
             else
             {
